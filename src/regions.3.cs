@@ -3,38 +3,13 @@ using UnityEngine; using System.Collections;
 /// One copy of this component sits on each region object. Every field is static, so all 22 objects
 /// read and write one shared game state, and a change made from any region is seen by all.
 /// </summary>
-public class regions : MonoBehaviour {public static int cash1;
-public static int cash2; public static int cash3;
-/// <summary>
-/// Set to 1 when player 1 picks an attacker; nothing shown sets another value.
-/// </summary>
-public static int ownerofattack;
-/// <summary>
-/// Reset to 0 each time a fight is started.
-/// </summary>
-public static int stopthefight;
-/// <summary>
-/// Number 1–22 of the selected attacking region, 0 before any selection.
-/// </summary>
-public static int attackingregion;
-/// <summary>
-/// Number of the region under attack; it keeps its last value after a fight.
-/// </summary>
-public static int defendingregion;
-/// <summary>
-/// Holds the same region number as attackingregion whenever a selection is made.
-/// </summary>
-public static int playerregioninfo;
-/// <summary>
-/// A value of 1 puts clicks into attack mode.
-/// </summary>
-public static int activityselector;
+public partial class regions : MonoBehaviour {
 /// <summary>
 /// Adds one coin to the owner of each region per call. Example: player 1 holds 5 regions, player 2
 /// holds 10 and player 3 holds 7, so cash1 gains 5, cash2 gains 10 and cash3 gains 7. A region
 /// whose owner is not 1, 2 or 3 pays no one. Totals have no upper bound.
 /// </summary>
-public static int playermovesleft;private void Economy(){if(region1owner==1){cash1++;}if(region1owner==2){cash2++;}if(region1owner==3){cash3++;}
+private void Economy(){if(region1owner==1){cash1++;}if(region1owner==2){cash2++;}if(region1owner==3){cash3++;}
 if(region2owner==1){cash1++;}if(region2owner==2){cash2++;}if(region2owner==3){cash3++;}
 if(region3owner==1){cash1++;}if(region3owner==2){cash2++;}if(region3owner==3){cash3++;}
 if(region4owner==1){cash1++;}if(region4owner==2){cash2++;}if(region4owner==3){cash3++;}
@@ -239,29 +214,4 @@ if(region4owner>1){if(gameObject.tag=="region4"){defendingregion=4;stopthefight=
 if(region5owner>1){if(gameObject.tag=="region5"){defendingregion=5;stopthefight=0;playermovesleft--;}}
 }
 }}
-/// <summary>
-/// Owner of each region: 1, 2 or 3 for the players, 0 until assigned, since statics start at zero.
-/// </summary>
-public static int region1owner;
-public static int region2owner;
-public static int region3owner;
-public static int region4owner;
-public static int region5owner;
-public static int region6owner;
-public static int region7owner;
-public static int region8owner;
-public static int region9owner;
-public static int region10owner;
-public static int region11owner;
-public static int region12owner;
-public static int region13owner;
-public static int region14owner;
-public static int region15owner;
-public static int region16owner;
-public static int region17owner;
-public static int region18owner;
-public static int region19owner;
-public static int region20owner;
-public static int region21owner;
-public static int region22owner;
 }

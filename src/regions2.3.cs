@@ -5,64 +5,7 @@ using UnityEngine;
 /// "region22") says which region it is. All fields are static, so every region object reads and
 /// writes the same shared game state.
 /// </summary>
-public class regions2 : MonoBehaviour {
-	/// <summary>
-	/// Coin totals for owners 1, 2 and 3, filled in by Economy at one coin per owned region.
-	/// </summary>
-	public static int cash1;
-	public static int cash2;
-	public static int cash3;
-	/// <summary>
-	/// Only ever set to 1 here, because only regions owned by player 1 can be selected by clicking.
-	/// </summary>
-	public static int ownerofattack;
-	/// <summary>
-	/// Set to 0 each time a click starts a battle. This file never sets it to any other value.
-	/// </summary>
-	public static int stopthefight;
-	/// <summary>
-	/// The region chosen as attacker. It stays set across clicks until another owned region is
-	/// clicked, so the player can select once and then click a target.
-	/// </summary>
-	public static int attackingregion;
-	public static int defendingregion;
-	public static int playerregioninfo;
-	/// <summary>
-	/// The value 1 means attack mode. Target clicks are only handled while it equals 1.
-	/// </summary>
-	public static int activityselector;
-	/// <summary>
-	/// Goes down by one for each battle a click starts.
-	/// </summary>
-	public static int playermovesleft;
-	/// <summary>
-	/// The regionNowner fields hold each region's owner. The values 1 to 3 earn coins in Economy.
-	/// Any value above 1 counts as an enemy when attacking, so owner 0 can be neither selected nor
-	/// attacked.
-	/// </summary>
-	public static int region1owner;
-	public static int region2owner;
-	public static int region3owner;
-	public static int region4owner;
-	public static int region5owner;
-	public static int region6owner;
-	public static int region7owner;
-	public static int region8owner;
-	public static int region9owner;
-	public static int region10owner;
-	public static int region11owner;
-	public static int region12owner;
-	public static int region13owner;
-	public static int region14owner;
-	public static int region15owner;
-	public static int region16owner;
-	public static int region17owner;
-	public static int region18owner;
-	public static int region19owner;
-	public static int region20owner;
-	public static int region21owner;
-	public static int region22owner;
-
+public partial class regions2 : MonoBehaviour {
 
 	/// <summary>
 	/// Pays one coin to each region's owner, so a single call hands out at most 22 coins in total.
