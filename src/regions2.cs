@@ -133,9 +133,7 @@ public partial class regions2 : MonoBehaviour
 		region1owner=4;
 		region2owner=4;
 		region3owner=4;
-		// Start leaves region4 and region15 at 4, not the 2 and 3 their initializers give, so the
-		// field initializers only hold before the first Start.
-		region4owner=4;
+		region4owner=2;
 		region5owner=3;
 		region6owner=4;
 		region7owner=4;
@@ -146,7 +144,7 @@ public partial class regions2 : MonoBehaviour
 		region12owner=4;
 		region13owner=4;
 		region14owner=4;
-		region15owner=4;
+		region15owner=3;
 		region16owner=4;
 		region17owner=4;
 		region18owner=4;
