@@ -97,8 +97,9 @@ public class Host
 		{
 			Frame(i == 0 ? click : null, i == 0 ? tap : null);
 		}
+		int drawing = level;
 		Frame(null, null);
-		StringBuilder screen = new StringBuilder("level " + level + "\n");
+		StringBuilder screen = new StringBuilder("level " + drawing + "\n");
 		foreach (GUIDrawn drawn in GUI.drawn.Distinct())
 		{
 			screen.Append(drawn.kind + " " + drawn.screenRect + " " + drawn.background + " \"" + drawn.text + "\"" + (drawn.disabled ? " disabled" : "") + "\n");
