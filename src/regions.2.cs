@@ -1004,7 +1004,7 @@ void OnGUI()
 	GUI.skin.button.hover.background = shield;
 	GUI.skin.button.active.background = shield;
 	
-	if(playerregioninfo == 17)
+	if(playerregioninfo == 18)
 	{	
 		GUI.skin.button.normal.background = shieldinvade;
 		GUI.skin.button.hover.background = shieldinvade;

@@ -897,7 +897,7 @@ public partial class regions2 : MonoBehaviour
 		GUI.skin.button.normal.background = shield;
 		GUI.skin.button.hover.background = shield;
 		GUI.skin.button.active.background = shield;
-		if (playerregioninfo == 17)
+		if (playerregioninfo == 18)
 		{
 			GUI.skin.button.normal.background = shieldinvade;
 			GUI.skin.button.hover.background = shieldinvade;
