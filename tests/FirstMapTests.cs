@@ -50,6 +50,7 @@ public class FirstMapTests
 	{
 		using Game game = new Game();
 		game.ToFirstMap();
+		UnityEngine.Random.InitState(1);
 		Assert.Contains("button 561,411,72,67 addunitbutton \"\"\n", game.Run(EndTurn, "click 680 230"));
 		string added = game.Run(AddUnit);
 		Assert.Contains("button 671,221,35,39 shield \"11\"\n", added);
@@ -102,6 +103,7 @@ public class FirstMapTests
 	{
 		using Game game = new Game();
 		game.ToFirstMap();
+		UnityEngine.Random.InitState(1);
 		regions.region2owner = 1;
 		Assert.Contains("box 506,434,50,50 justanemptybackground \"2\"\n", game.Run(EndTurn));
 		Assert.Equal(0, regions.enemy1movesleft);

@@ -46,6 +46,7 @@ public class SecondMapTests
 	{
 		using Game game = new Game(2);
 		game.ToSecondMap();
+		UnityEngine.Random.InitState(1);
 		game.Run(EndTurn, "click 380 45");
 		string added = game.Run(AddUnit);
 		Assert.Equal(11, regions2.region20trooper);
@@ -57,6 +58,7 @@ public class SecondMapTests
 	{
 		using Game game = new Game(2);
 		game.ToSecondMap();
+		UnityEngine.Random.InitState(1);
 		string turned = game.Run(EndTurn);
 		Assert.Equal(19, regions2.missionturn);
 		Assert.Contains("box 583,-11,279,45 justanemptybackground \"19\"\n", turned);

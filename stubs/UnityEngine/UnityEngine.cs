@@ -54,28 +54,19 @@ namespace UnityEngine
 		public GameObject gameObject;
 	}
 
-	public class Behaviour : Component
-	{
-	}
-
-	public class MonoBehaviour : Behaviour
+	public class MonoBehaviour : Component
 	{
 		// Host side: coroutines that have run to their first yield and wait to be resumed.
 		public static readonly List<IEnumerator> started = new List<IEnumerator>();
 
 		// Runs the routine at once up to its first yield, as the engine does.
-		public Coroutine StartCoroutine(IEnumerator routine)
+		public void StartCoroutine(IEnumerator routine)
 		{
 			if (routine.MoveNext())
 			{
 				started.Add(routine);
 			}
-			return new Coroutine();
 		}
-	}
-
-	public sealed class Coroutine
-	{
 	}
 
 	public class WaitForSeconds
@@ -107,22 +98,13 @@ namespace UnityEngine
 	public enum FontStyle
 	{
 		Normal,
-		Bold,
-		Italic,
-		BoldAndItalic
+		Bold
 	}
 
 	public enum TextAnchor
 	{
 		UpperLeft,
-		UpperCenter,
-		UpperRight,
-		MiddleLeft,
-		MiddleCenter,
-		MiddleRight,
-		LowerLeft,
-		LowerCenter,
-		LowerRight
+		MiddleCenter
 	}
 
 	public class GUIStyleState
