@@ -1,6 +1,6 @@
 // The program's start. It does the engine's part for the game's scripts, no more: it builds each
-// level's objects, runs the frames (Start, Update, coroutines, OnGUI, level loads), passes on
-// clicks and taps, and prints what each frame draws. Commands, one a line:
+// level's objects, runs the frames (Start, Update, coroutines, OnGUI for each GUI event, level
+// loads), passes on clicks and taps, and prints what each frame draws. Commands, one a line:
 //   click X Y   a mouse click at screen pixel X,Y in the next frame
 //   tap TAG     the mouse on the sprite of the object with that tag (its OnMouseDown)
 //   wait S      S seconds of frames
@@ -156,7 +156,26 @@ public class Host
 				}
 			}
 		}
-		GUI.click = click;
+		if (click.HasValue)
+		{
+			GUI.click = click;
+			GUIPass();
+			GUI.click = null;
+			GUI.drawn.Clear();
+		}
+		GUIPass();
+		Schedule();
+		time += FrameTime;
+		if (UnityEngine.Application.levelRequested.HasValue)
+		{
+			Load(UnityEngine.Application.levelRequested.Value);
+		}
+	}
+
+	// The engine calls OnGUI once for each GUI event of a frame: the click's, if there is one, and
+	// then the repaint, which is what the frame prints.
+	void GUIPass()
+	{
 		ForEachComponent(component =>
 		{
 			GUI.matrix = Matrix4x4.identity;
@@ -164,13 +183,6 @@ public class Host
 			GUI.enabled = true;
 			Send(component, "OnGUI");
 		});
-		GUI.click = null;
-		Schedule();
-		time += FrameTime;
-		if (UnityEngine.Application.levelRequested.HasValue)
-		{
-			Load(UnityEngine.Application.levelRequested.Value);
-		}
 	}
 
 	// Coroutines that have just yielded wait for the next frame, or for the time they ask for.

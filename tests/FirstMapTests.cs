@@ -162,6 +162,18 @@ public class FirstMapTests
 	}
 
 	[Fact]
+	public void TheTestersLE1WinsTheMissionInTheFrameOfItsClick()
+	{
+		using Game game = new Game();
+		game.ToFirstMap();
+		game.Run("click 125 25");
+		string story = game.Run("wait 0.1");
+		Assert.StartsWith("level 3\n", story);
+		Assert.Contains("\"The Nyrsk is ours!", story);
+		Assert.Equal(BitConverter.GetBytes(2), File.ReadAllBytes(game.SaveFile));
+	}
+
+	[Fact]
 	public void WithNoPlayerRegionLeftTheMissionIsLostAndNothingIsSaved()
 	{
 		using Game game = new Game(1);
