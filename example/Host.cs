@@ -119,7 +119,6 @@ public class Host
 	// One frame in the engine's order.
 	void Frame(Vector2? click, string tap)
 	{
-		GUI.drawn.Clear();
 		List<Component> starting = new List<Component>(toStart);
 		toStart.Clear();
 		foreach (Component component in starting)
@@ -161,7 +160,6 @@ public class Host
 			GUI.click = click;
 			GUIPass();
 			GUI.click = null;
-			GUI.drawn.Clear();
 		}
 		GUIPass();
 		Schedule();
@@ -173,9 +171,10 @@ public class Host
 	}
 
 	// The engine calls OnGUI once for each GUI event of a frame: the click's, if there is one, and
-	// then the repaint, which is what the frame prints.
+	// then the repaint. Each pass draws afresh, so what the frame prints is the repaint's drawing.
 	void GUIPass()
 	{
+		GUI.drawn.Clear();
 		ForEachComponent(component =>
 		{
 			GUI.matrix = Matrix4x4.identity;
