@@ -9,7 +9,7 @@ public class clashgamedata : MonoBehaviour
 {
 	//its a saver script that allows you to save your progress
 
-	void OnAwake()
+	void Awake()
 	{
 		Object.DontDestroyOnLoad(gameObject);
 	}
@@ -42,8 +42,13 @@ public static void  Save()
 	
 	   public static void  Load() 
    {
-         // FileMode.Open throws if the file does not exist, and ReadInt32 throws on a file shorter
-         // than 4 bytes, so neither case is handled here.
+         // With no file yet, as on the first launch, the progress is left as it is and the next
+         // Save creates the file. ReadInt32 throws on a file shorter than 4 bytes, which is not
+         // handled here.
+         if (!File.Exists(Application.persistentDataPath + "/playerinfo.dat"))
+         {
+             return;
+         }
          FileStream file = File.Open(Application.persistentDataPath + "/playerinfo.dat", FileMode.Open);
          BinaryReader reader = new BinaryReader(file);
          PlayerData data = new PlayerData();

@@ -7,8 +7,8 @@ public class loader : MonoBehaviour
     {
 
         // Loads, saves and then loads again. The save writes back the value just read, so the file
-        // ends up holding the same progress. If the first Load throws because there is no file,
-        // the later calls do not run.
+        // ends up holding the same progress. With no file yet, the first Load reads nothing and the
+        // save creates the file.
         clashgamedata.Load(); //load mission progress
 		clashgamedata.Save(); //save mission progress
 		clashgamedata.Load(); //load mission progress

@@ -1762,8 +1762,8 @@ void OnGUI()
 	}
 	
 
-	// These owner checks for the ADD UNIT button are overwritten by the cash check that follows.
-	// In effect, only cash1 decides whether ADD UNIT is enabled.
+	// These owner checks enable the ADD UNIT button for a selected region that player 1 holds and
+	// disable it for one a rival holds. The checks that follow can only disable it.
 	if(playerregioninfo == 1 && region1owner > 1)
 	{
 		GUI.enabled = false;
@@ -1962,15 +1962,15 @@ void OnGUI()
 		GUI.enabled = true;	
 	}
 
-	// When cash1 is 1 or more, ADD UNIT is enabled, replacing any owner-based disable set just
-	// above.
+	// Without cash1, or with no region selected, ADD UNIT is disabled whatever the owner checks
+	// above set.
 	if(cash1 < 1)
 	{
 		GUI.enabled = false;	
 	}
-	if(cash1 >= 1)
+	if(playerregioninfo == 0)
 	{
-		GUI.enabled = true;	
+		GUI.enabled = false;	
 	}
 	
 	GUI.skin.button.normal.background = addunitbutton;
@@ -2780,21 +2780,24 @@ void OnGUI()
 			if(region22owner == 1){
 				playeralive = 1;}
 		
-		// OnGUI runs several times per frame, once for each GUI event. While no region is owned,
-		// this starts a new coroutine on every call until the scene changes.
-		if(playeralive == 0)
+		// OnGUI runs several times per frame, once for each GUI event, on each of the 22 regions.
+		// missionended lets only the first ending start, once until the map starts again.
+		if(playeralive == 0 && missionended == 0)
 		{
+			missionended = 1;
 			StartCoroutine(Mission1Ends());
 		}	
 		
 		// Victory depends only on both enemy flags being 0. Those flags are set elsewhere, not by
 		// counting regions here.
-		if(enemy1alive == 0 && enemy2alive == 0)
+		if(enemy1alive == 0 && enemy2alive == 0 && missionended == 0)
 		{
+			missionended = 1;
 			StartCoroutine(Mission1Wins());
 		}
-		if(enemy2alive == 0 && enemy1alive == 0)
+		if(enemy2alive == 0 && enemy1alive == 0 && missionended == 0)
 		{
+			missionended = 1;
 			StartCoroutine(Mission1Wins());
 		}
 }

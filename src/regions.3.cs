@@ -116,6 +116,7 @@ if(region5owner>1){if(gameObject.tag=="region5"){defendingregion=5;stopthefight=
 if(region2owner>1){if(gameObject.tag=="region2"){defendingregion=2;stopthefight=0;playermovesleft--;}}
 if(region3owner>1){if(gameObject.tag=="region3"){defendingregion=3;stopthefight=0;playermovesleft--;}}
 if(region21owner>1){if(gameObject.tag=="region21"){defendingregion=21;stopthefight=0;playermovesleft--;}}
+if(region22owner>1){if(gameObject.tag=="region22"){defendingregion=22;stopthefight=0;playermovesleft--;}}
 }
 if(attackingregion==5){
 if(region3owner>1){if(gameObject.tag=="region3"){defendingregion=3;stopthefight=0;playermovesleft--;}}
@@ -132,6 +133,7 @@ if(attackingregion==7){
 if(region6owner>1){if(gameObject.tag=="region6"){defendingregion=6;stopthefight=0;playermovesleft--;}}
 if(region8owner>1){if(gameObject.tag=="region8"){defendingregion=8;stopthefight=0;playermovesleft--;}}
 if(region11owner>1){if(gameObject.tag=="region11"){defendingregion=11;stopthefight=0;playermovesleft--;}}
+if(region10owner>1){if(gameObject.tag=="region10"){defendingregion=10;stopthefight=0;playermovesleft--;}}
 }
 if(attackingregion==8){
 if(region6owner>1){if(gameObject.tag=="region6"){defendingregion=6;stopthefight=0;playermovesleft--;}}
@@ -151,6 +153,7 @@ if(region9owner>1){if(gameObject.tag=="region9"){defendingregion=9;stopthefight=
 if(region11owner>1){if(gameObject.tag=="region11"){defendingregion=11;stopthefight=0;playermovesleft--;}}
 if(region12owner>1){if(gameObject.tag=="region12"){defendingregion=12;stopthefight=0;playermovesleft--;}}
 if(region7owner>1){if(gameObject.tag=="region7"){defendingregion=7;stopthefight=0;playermovesleft--;}}
+if(region14owner>1){if(gameObject.tag=="region14"){defendingregion=14;stopthefight=0;playermovesleft--;}}
 }
 if(attackingregion==11){
 if(region12owner>1){if(gameObject.tag=="region12"){defendingregion=12;stopthefight=0;playermovesleft--;}}
@@ -207,6 +210,7 @@ if(region5owner>1){if(gameObject.tag=="region5"){defendingregion=5;stopthefight=
 if(attackingregion==21){
 if(region4owner>1){if(gameObject.tag=="region4"){defendingregion=4;stopthefight=0;playermovesleft--;}}
 if(region8owner>1){if(gameObject.tag=="region8"){defendingregion=8;stopthefight=0;playermovesleft--;}}
+if(region6owner>1){if(gameObject.tag=="region6"){defendingregion=6;stopthefight=0;playermovesleft--;}}
 }
 if(attackingregion==22){
 if(region3owner>1){if(gameObject.tag=="region3"){defendingregion=3;stopthefight=0;playermovesleft--;}}

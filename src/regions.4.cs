@@ -597,7 +597,7 @@ public partial class regions : MonoBehaviour
                 // This runs only while the fight is still on, so a defence win that ended the
                 // fight this pass skips this branch. Here only the defending region loses troops,
                 // and it changes hands on reaching 0. A losing attacker is held at 1 instead.
-                if (stopthefight == 0 && chancestotal <= 50)
+                if (stopthefight == 0 && chancestotal < 50)
                 { //attack wins
                     if (defendingregion == 1)
                     {
@@ -1079,10 +1079,7 @@ public partial class regions : MonoBehaviour
 							if(ownerofattack == 3) //reward for kills
 							{
 								enemy2movesleft--;
-								if(enemy1alive == 0)
-								{
-									playermovesleft++;
-								}
+								playermovesleft++;
 							}
 							//conquest!
                         }
@@ -1236,8 +1233,8 @@ public partial class regions : MonoBehaviour
 				// Example: 7 attackers gives 7 / 2 = 3, so 3 stay and 3 move in, and 6 of the 7
 				// remain on the map. With 1 attacker, 1 / 2 is 0, so both regions end at 0. Only
 				// the attacker/defender pairs listed below move troops and clear the flag. They
-				// are the same pairs the rivals pick from in the AI step, so a new neighbour has
-				// to be added here and in both rival sections.
+				// hold every pair that OnMouseDown or the rivals in the AI step can attack, so a
+				// new neighbour has to be added here as well as there.
 				if(startmovingthosetroops == 1)
 				{
 					// Region 1 can move into 2, 3 or 4.
@@ -1309,7 +1306,7 @@ public partial class regions : MonoBehaviour
 							startmovingthosetroops = 0;
 						}
 					}
-					// Region 4 can move into 3, 2, 1, 5 or 21.
+					// Region 4 can move into 3, 2, 1, 5, 21 or 22.
 					if(attackingregion == 4)
 					{
 						if(defendingregion == 3)
@@ -1342,6 +1339,12 @@ public partial class regions : MonoBehaviour
 							region21trooper+=region4trooper;
 							startmovingthosetroops = 0;
 						}
+						if(defendingregion == 22)
+						{
+							region4trooper/=2;
+							region22trooper+=region4trooper;
+							startmovingthosetroops = 0;
+						}
 					}
 					// Region 5 can move into 3, 4, 22 or 20.
 					if(attackingregion == 5)
@@ -1371,7 +1374,7 @@ public partial class regions : MonoBehaviour
 							startmovingthosetroops = 0;
 						}
 					}
-					// Region 6 can move into 7 or 8.
+					// Region 6 can move into 7, 8 or 21.
 					if(attackingregion == 6)
 					{
 						if(defendingregion == 7)
@@ -1386,8 +1389,14 @@ public partial class regions : MonoBehaviour
 							region8trooper+=region6trooper;
 							startmovingthosetroops = 0;
 						}
+						if(defendingregion == 21)
+						{
+							region6trooper/=2;
+							region21trooper+=region6trooper;
+							startmovingthosetroops = 0;
+						}
 					}
-					// Region 7 can move into 6, 8 or 11.
+					// Region 7 can move into 6, 8, 11 or 10.
 					if(attackingregion == 7)
 					{
 						if(defendingregion == 6)
@@ -1406,6 +1415,12 @@ public partial class regions : MonoBehaviour
 						{
 							region7trooper/=2;
 							region11trooper+=region7trooper;
+							startmovingthosetroops = 0;
+						}
+						if(defendingregion == 10)
+						{
+							region7trooper/=2;
+							region10trooper+=region7trooper;
 							startmovingthosetroops = 0;
 						}
 					}
@@ -1465,7 +1480,7 @@ public partial class regions : MonoBehaviour
 							startmovingthosetroops = 0;
 						}
 					}
-					// Region 10 can move into 8, 9, 11, 12 or 7.
+					// Region 10 can move into 8, 9, 11, 12, 7 or 14.
 					if(attackingregion == 10)
 					{
 						if(defendingregion == 8)
@@ -1496,6 +1511,12 @@ public partial class regions : MonoBehaviour
 						{
 							region10trooper/=2;
 							region7trooper+=region10trooper;
+							startmovingthosetroops = 0;
+						}
+						if(defendingregion == 14)
+						{
+							region10trooper/=2;
+							region14trooper+=region10trooper;
 							startmovingthosetroops = 0;
 						}
 					}
@@ -1732,7 +1753,7 @@ public partial class regions : MonoBehaviour
 							startmovingthosetroops = 0;
 						}
 					}
-					// Region 21 can move into 4 or 8.
+					// Region 21 can move into 4, 8 or 6.
 					if(attackingregion == 21)
 					{
 						if(defendingregion == 4)
@@ -1745,6 +1766,12 @@ public partial class regions : MonoBehaviour
 						{
 							region21trooper/=2;
 							region8trooper+=region21trooper;
+							startmovingthosetroops = 0;
+						}
+						if(defendingregion == 6)
+						{
+							region21trooper/=2;
+							region6trooper+=region21trooper;
 							startmovingthosetroops = 0;
 						}
 					}

@@ -11,6 +11,7 @@ public partial class regions : MonoBehaviour {
 		// Only the player is marked alive here; enemy1alive and enemy2alive keep the int default
 		// of 0 unless set elsewhere.
 		playeralive = 1;
+		missionended = 0;
 		white = Color.white;
 		black = Color.black;
 		StartCoroutine(FightFightFight());
@@ -48,6 +49,7 @@ public partial class regions : MonoBehaviour {
 	public static int playeralive;
 	public static int enemy1alive;
 	public static int enemy2alive;
+	public static int missionended;
 
 //fight values
 	public static int ownerofattack;

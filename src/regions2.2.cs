@@ -1599,8 +1599,8 @@ public partial class regions2 : MonoBehaviour
 			// while it does.
 			activityselector = 1;
 		}
-		// These owner checks set GUI.enabled, but the cash checks that follow assign it again
-		// unconditionally. So cash1 alone decides whether the add-unit button is enabled.
+		// These owner checks enable the add-unit button for a selected region that player 1 holds
+		// and disable it for one a rival holds. The checks that follow can only disable it.
 		if (playerregioninfo == 1 && region1owner > 1)
 		{
 			GUI.enabled = false;
@@ -1777,20 +1777,21 @@ public partial class regions2 : MonoBehaviour
 		{
 			GUI.enabled = true;
 		}
-		// With cash1 below 1 the add-unit button is disabled. At 1 or more it is enabled.
+		// With cash1 below 1, or with no region selected, the add-unit button is disabled,
+		// whatever the owner checks above set.
 		if (cash1 < 1)
 		{
 			GUI.enabled = false;
 		}
-		if (cash1 >= 1)
+		if (playerregioninfo == 0)
 		{
-			GUI.enabled = true;
+			GUI.enabled = false;
 		}
 		GUI.skin.button.normal.background = addunitbutton;
 		GUI.skin.button.hover.background = addunitbuttonroll;
 		GUI.skin.button.active.background = addunitbuttonroll;
-		// Adds one trooper to the selected region and always spends one cash1. The charge is made
-		// even when playerregioninfo matches no region, for example when it is 0.
+		// Adds one trooper to the selected region and spends one cash1. The button is disabled
+		// while playerregioninfo is 0, so no charge is made without a trooper.
 		if (GUI.Button(new Rect(560f, 410f, 72f, 67f), string.Empty))
 		{
 			if (playerregioninfo == 1)
@@ -2423,25 +2424,29 @@ public partial class regions2 : MonoBehaviour
 		{
 			playeralive = 1;
 		}
-		// These loss conditions are checked on every OnGUI pass. While one holds, Mission2Ends is
-		// started again on each pass, and several conditions can start it in the same pass.
-		if (playeralive == 0)
+		// These loss conditions are checked on every OnGUI pass of each region. missionended lets
+		// only the first ending that holds start, once until the map starts again.
+		if (playeralive == 0 && missionended == 0)
 		{
+			missionended = 1;
 			StartCoroutine(Mission2Ends());
 		}
-		if (region21owner > 1)
+		if (region21owner > 1 && missionended == 0)
 		{
+			missionended = 1;
 			StartCoroutine(Mission2Ends());
 		}
 		// Losing region 20 ends the mission even while region 21 is still held.
-		if (region20owner > 1)
+		if (region20owner > 1 && missionended == 0)
 		{
+			missionended = 1;
 			StartCoroutine(Mission2Ends());
 		}
-		// Winning needs missionturn to equal 0 exactly. The loss checks above run first, and in
-		// the same pass both coroutines can start. Below 0 this no longer fires.
-		if (missionturn == 0)
+		// Winning needs missionturn to equal 0 exactly. The loss checks above run first, so a
+		// loss in the same pass ends the mission as a loss. Below 0 this no longer fires.
+		if (missionturn == 0 && missionended == 0)
 		{
+			missionended = 1;
 			StartCoroutine(Mission2Wins());
 		}
 	}

@@ -158,8 +158,8 @@ public partial class regions2 : MonoBehaviour {
 				if (region1owner > 1 && gameObject.tag == "region1") {defendingregion = 1; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region4owner > 1 && gameObject.tag == "region4") {defendingregion = 4; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region5owner > 1 && gameObject.tag == "region5") {defendingregion = 5; stopthefight = 0; playermovesleft = playermovesleft - 1;}
-				// Region 22 is reachable from attackers 3 and 5, and its own block lists 3, 4 and
-				// 5.
+				// Region 22 is reachable from attackers 3, 4 and 5, and its own block lists 3, 4
+				// and 5.
 				if (region22owner > 1 && gameObject.tag == "region22") {defendingregion = 22; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 			}
 			if (attackingregion == 4) {
@@ -167,9 +167,10 @@ public partial class regions2 : MonoBehaviour {
 				if (region5owner > 1 && gameObject.tag == "region5") {defendingregion = 5; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region2owner > 1 && gameObject.tag == "region2") {defendingregion = 2; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region3owner > 1 && gameObject.tag == "region3") {defendingregion = 3; stopthefight = 0; playermovesleft = playermovesleft - 1;}
-				// Region 21 is reachable from attackers 4, 6 and 8. Its own block lists only 4 and
-				// 8.
+				// Region 21 is reachable from attackers 4, 6 and 8, and its own block lists 4, 8
+				// and 6.
 				if (region21owner > 1 && gameObject.tag == "region21") {defendingregion = 21; stopthefight = 0; playermovesleft = playermovesleft - 1;}
+				if (region22owner > 1 && gameObject.tag == "region22") {defendingregion = 22; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 			}
 			if (attackingregion == 5) {
 				if (region3owner > 1 && gameObject.tag == "region3") {defendingregion = 3; stopthefight = 0; playermovesleft = playermovesleft - 1;}
@@ -186,6 +187,7 @@ public partial class regions2 : MonoBehaviour {
 				if (region6owner > 1 && gameObject.tag == "region6") {defendingregion = 6; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region8owner > 1 && gameObject.tag == "region8") {defendingregion = 8; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region11owner > 1 && gameObject.tag == "region11") {defendingregion = 11; stopthefight = 0; playermovesleft = playermovesleft - 1;}
+				if (region10owner > 1 && gameObject.tag == "region10") {defendingregion = 10; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 			}
 			if (attackingregion == 8) {
 				if (region6owner > 1 && gameObject.tag == "region6") {defendingregion = 6; stopthefight = 0; playermovesleft = playermovesleft - 1;}
@@ -193,7 +195,7 @@ public partial class regions2 : MonoBehaviour {
 				if (region9owner > 1 && gameObject.tag == "region9") {defendingregion = 9; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region10owner > 1 && gameObject.tag == "region10") {defendingregion = 10; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region11owner > 1 && gameObject.tag == "region11") {defendingregion = 11; stopthefight = 0; playermovesleft = playermovesleft - 1;}
-				// Region 8 has the longest list here, with six targets.
+				// Region 8 has six targets here, as regions 4 and 10 do.
 				if (region21owner > 1 && gameObject.tag == "region21") {defendingregion = 21; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 			}
 			if (attackingregion == 9) {
@@ -205,8 +207,9 @@ public partial class regions2 : MonoBehaviour {
 				if (region9owner > 1 && gameObject.tag == "region9") {defendingregion = 9; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region11owner > 1 && gameObject.tag == "region11") {defendingregion = 11; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region12owner > 1 && gameObject.tag == "region12") {defendingregion = 12; stopthefight = 0; playermovesleft = playermovesleft - 1;}
-				// This list includes region 7, while region 7's own block lists 6, 8 and 11.
+				// This list includes region 7, and region 7's own block lists 10 as well.
 				if (region7owner > 1 && gameObject.tag == "region7") {defendingregion = 7; stopthefight = 0; playermovesleft = playermovesleft - 1;}
+				if (region14owner > 1 && gameObject.tag == "region14") {defendingregion = 14; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				
 			}
 			if (attackingregion == 11) {
@@ -268,6 +271,7 @@ public partial class regions2 : MonoBehaviour {
 			if (attackingregion == 21) {
 				if (region4owner > 1 && gameObject.tag == "region4") {defendingregion = 4; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 				if (region8owner > 1 && gameObject.tag == "region8") {defendingregion = 8; stopthefight = 0; playermovesleft = playermovesleft - 1;}
+				if (region6owner > 1 && gameObject.tag == "region6") {defendingregion = 6; stopthefight = 0; playermovesleft = playermovesleft - 1;}
 			}
 			// Region 22's targets are 3, 4 and 5.
 			if (attackingregion == 22) {

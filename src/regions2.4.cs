@@ -891,7 +891,7 @@ public partial class regions2 : MonoBehaviour {
 
 
                         //attack wins
-                        if (stopthefight == 0 && chancestotal <= 50)
+                        if (stopthefight == 0 && chancestotal < 50)
                         { 
                             if (defendingregion == 1)
                             {
@@ -1593,10 +1593,7 @@ public partial class regions2 : MonoBehaviour {
                                 {
                                     enemy2movesleft--;
 
-                                    if (enemy1alive == 0)
-                                    {
-                                        playermovesleft++;
-                                    }
+                                    playermovesleft++;
                                 }
 
 
@@ -1967,6 +1964,15 @@ public partial class regions2 : MonoBehaviour {
                                     
                                 }
 
+                                if (defendingregion == 22)
+                                {
+
+                                    region4trooper /= 2;
+                                    region22trooper += region4trooper;
+                                    startmovingthosetroops = 0;
+                                    
+                                }
+
                             }
 
 
@@ -2061,6 +2067,15 @@ public partial class regions2 : MonoBehaviour {
 
                                     region7trooper /= 2;
                                     region11trooper += region7trooper;
+                                    startmovingthosetroops = 0;
+                                    
+                                }
+
+                                if (defendingregion == 10)
+                                {
+
+                                    region7trooper /= 2;
+                                    region10trooper += region7trooper;
                                     startmovingthosetroops = 0;
                                     
                                 }
@@ -2194,6 +2209,15 @@ public partial class regions2 : MonoBehaviour {
 
                                     region10trooper /= 2;
                                     region7trooper += region10trooper;
+                                    startmovingthosetroops = 0;
+                                    
+                                }
+
+                                if (defendingregion == 14)
+                                {
+
+                                    region10trooper /= 2;
+                                    region14trooper += region10trooper;
                                     startmovingthosetroops = 0;
                                     
                                 }
@@ -2553,6 +2577,15 @@ public partial class regions2 : MonoBehaviour {
 
                                     region21trooper /= 2;
                                     region8trooper += region21trooper;
+                                    startmovingthosetroops = 0;
+                                    
+                                }
+
+                                if (defendingregion == 6)
+                                {
+
+                                    region21trooper /= 2;
+                                    region6trooper += region21trooper;
                                     startmovingthosetroops = 0;
                                     
                                 }

@@ -39,6 +39,7 @@ public partial class regions2 : MonoBehaviour
 	
 	public static int enemy1alive;
 	public static int enemy2alive;
+	public static int missionended;
 	
 	public static int playermovesleft= 1;
 	public static int movesperturnplayer=2;
@@ -129,6 +130,7 @@ public partial class regions2 : MonoBehaviour
 	void Start()
 	{
 		playeralive =1;
+		missionended =0;
 		
 		region1owner=4;
 		region2owner=4;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 // The first map (level 4): 22 regions with the regions script, and the tester overlay.
@@ -96,6 +97,47 @@ public class FirstMapTests
 		Assert.Equal(0, regions.playermovesleft);
 		Assert.Equal(1, regions.region3owner);
 		Assert.Contains("sprite region3 0,216,255,124\n", game.screen);
+	}
+
+	static FieldInfo Field(string name)
+	{
+		return typeof(regions).GetField(name);
+	}
+
+	// Each pair is a border that the other region's block lists the other way round, or (6, 21),
+	// which the move table lacked.
+	[Theory]
+	[InlineData(4, 22)]
+	[InlineData(21, 6)]
+	[InlineData(7, 10)]
+	[InlineData(10, 14)]
+	[InlineData(6, 21)]
+	public void ATappedNeighbourAcrossABorderIsCapturedAndHalfTheTroopsMoveIn(int from, int to)
+	{
+		using Game game = new Game();
+		game.ToFirstMap();
+		UnityEngine.Random.InitState(1);
+		Field("region" + from + "owner").SetValue(null, 1);
+		Field("region" + from + "trooper").SetValue(null, 10);
+		Field("region" + to + "owner").SetValue(null, 3);
+		game.Run("tap region" + from, Invade, "tap region" + to, "wait 2");
+		Assert.Equal(1, Field("region" + to + "owner").GetValue(null));
+		Assert.Equal(Field("region" + from + "trooper").GetValue(null), Field("region" + to + "trooper").GetValue(null));
+		Assert.Equal(0, regions.startmovingthosetroops);
+	}
+
+	[Fact]
+	public void AddUnitIsDisabledWhileTheSelectedRegionIsHeldByARival()
+	{
+		using Game game = new Game();
+		game.ToFirstMap();
+		UnityEngine.Random.InitState(1);
+		game.Run(EndTurn, "click 680 230");
+		regions.region1owner = 3;
+		regions.region2owner = 1;
+		Assert.Contains("button 561,411,72,67 addunitbutton \"\" disabled\n", game.Run(AddUnit));
+		Assert.Equal(10, regions.region1trooper);
+		Assert.Equal(1, regions.cash1);
 	}
 
 	[Fact]

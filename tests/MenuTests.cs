@@ -89,12 +89,12 @@ public class MenuTests
 	}
 
 	[Fact]
-	public void WithoutASavedFileTheLoaderPrintsTheErrorAndNoProgressIsKept()
+	public void WithoutASavedFileTheLoaderSavesNoProgressAsTheFirstFile()
 	{
 		using Game game = new Game();
-		Assert.Contains("FileNotFoundException", game.printed.ToString());
+		Assert.DoesNotContain("Exception", game.printed.ToString());
 		Assert.Equal(0, missions.missionactivity);
-		Assert.False(File.Exists(game.SaveFile));
+		Assert.Equal(BitConverter.GetBytes(0), File.ReadAllBytes(game.SaveFile));
 	}
 
 	[Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 // The second map (level 5): 22 regions with the regions2 script, and the tester overlay.
@@ -51,6 +52,45 @@ public class SecondMapTests
 		string added = game.Run(AddUnit);
 		Assert.Equal(11, regions2.region20trooper);
 		Assert.Contains("box 506,434,50,50 justanemptybackground \"1\"\n", added);
+	}
+
+	static FieldInfo Field(string name)
+	{
+		return typeof(regions2).GetField(name);
+	}
+
+	// Each pair is a border that the other region's block lists the other way round.
+	[Theory]
+	[InlineData(4, 22)]
+	[InlineData(21, 6)]
+	[InlineData(7, 10)]
+	[InlineData(10, 14)]
+	public void ATappedNeighbourAcrossABorderIsCapturedAndHalfTheTroopsMoveIn(int from, int to)
+	{
+		using Game game = new Game(2);
+		game.ToSecondMap();
+		UnityEngine.Random.InitState(1);
+		Field("region" + from + "owner").SetValue(null, 1);
+		Field("region" + from + "trooper").SetValue(null, 10);
+		Field("region" + to + "owner").SetValue(null, 3);
+		game.Run("tap region" + from, Invade, "tap region" + to, "wait 2");
+		Assert.Equal(1, Field("region" + to + "owner").GetValue(null));
+		Assert.Equal(Field("region" + from + "trooper").GetValue(null), Field("region" + to + "trooper").GetValue(null));
+		Assert.Equal(0, regions2.startmovingthosetroops);
+	}
+
+	[Fact]
+	public void AddUnitIsDisabledWhileTheSelectedRegionIsHeldByARival()
+	{
+		using Game game = new Game(2);
+		game.ToSecondMap();
+		UnityEngine.Random.InitState(1);
+		regions2.region1owner = 1;
+		game.Run("tap region1", EndTurn);
+		regions2.region1owner = 3;
+		Assert.Contains("button 561,411,72,67 addunitbutton \"\" disabled\n", game.Run(AddUnit));
+		Assert.Equal(1, regions2.region1trooper);
+		Assert.Equal(3, regions2.cash1);
 	}
 
 	[Fact]
@@ -123,6 +163,19 @@ public class SecondMapTests
 		string briefing = game.Run(Game.Next, Game.Next, Game.Next, Game.Next);
 		Assert.StartsWith("level 2\n", briefing);
 		Assert.Contains("\"Mission 2\"", briefing);
+	}
+
+	[Fact]
+	public void ALossAndTheLastTurnInOnePassEndTheMissionOnceAsALoss()
+	{
+		using Game game = new Game(2);
+		game.ToSecondMap();
+		regions2.missionturn = 0;
+		regions2.region20owner = 2;
+		string story = game.Run("wait 0.1", "wait 0");
+		Assert.Contains("\"We have lost one of our transmitters!\"", story);
+		Assert.Equal(2, missions.missionactivity);
+		Assert.Equal(BitConverter.GetBytes(2), File.ReadAllBytes(game.SaveFile));
 	}
 
 	[Fact]
