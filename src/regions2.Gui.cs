@@ -15,7 +15,7 @@ public partial class regions2 : MonoBehaviour
 		// Per-axis scale from the design canvas to the real screen. For example, an originalWidth
 		// of 800 on a 1600-pixel-wide screen gives x = 2. Every Rect below is in design units and
 		// gets stretched by this matrix, so X and Y can scale differently.
-		Vector2 vector = new Vector2((float)Screen.width / originalWidth, (float)Screen.height / originalHeight);
+		Vector2 vector = new Vector2(Screen.width / originalWidth, Screen.height / originalHeight);
 		Matrix4x4 matrix = Matrix4x4.identity;
 		// The translation of (1,1,1) shifts all GUI content by one design unit. The scale part is
 		// what maps design coordinates to the screen.
@@ -1901,516 +1901,516 @@ public partial class regions2 : MonoBehaviour
 		// object's sprite. Owner 1 is cyan, 2 green, 3 orange, and 4 uses alpha 0, so the sprite
 		// is invisible. Any other owner value leaves the previous colour unchanged. GetComponent
 		// assumes the object has a SpriteRenderer.
-		if (base.gameObject.tag == "region1")
+		if (gameObject.tag == "region1")
 		{
 			if (region1owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region1owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region1owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region1owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region2")
+		if (gameObject.tag == "region2")
 		{
 			if (region2owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region2owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region2owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region2owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region3")
+		if (gameObject.tag == "region3")
 		{
 			if (region3owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region3owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region3owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region3owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region4")
+		if (gameObject.tag == "region4")
 		{
 			if (region4owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region4owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region4owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region4owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region5")
+		if (gameObject.tag == "region5")
 		{
 			if (region5owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region5owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region5owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region5owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region6")
+		if (gameObject.tag == "region6")
 		{
 			if (region6owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region6owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region6owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region6owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region7")
+		if (gameObject.tag == "region7")
 		{
 			if (region7owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region7owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region7owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region7owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region8")
+		if (gameObject.tag == "region8")
 		{
 			if (region8owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region8owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region8owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region8owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region9")
+		if (gameObject.tag == "region9")
 		{
 			if (region9owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region9owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region9owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region9owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region10")
+		if (gameObject.tag == "region10")
 		{
 			if (region10owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region10owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region10owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region10owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region11")
+		if (gameObject.tag == "region11")
 		{
 			if (region11owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region11owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region11owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region11owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region12")
+		if (gameObject.tag == "region12")
 		{
 			if (region12owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region12owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region12owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region12owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region13")
+		if (gameObject.tag == "region13")
 		{
 			if (region13owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region13owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region13owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region13owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region14")
+		if (gameObject.tag == "region14")
 		{
 			if (region14owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region14owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region14owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region14owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region15")
+		if (gameObject.tag == "region15")
 		{
 			if (region15owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region15owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region15owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region15owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region16")
+		if (gameObject.tag == "region16")
 		{
 			if (region16owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region16owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region16owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region16owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region17")
+		if (gameObject.tag == "region17")
 		{
 			if (region17owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region17owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region17owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region17owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region18")
+		if (gameObject.tag == "region18")
 		{
 			if (region18owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region18owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region18owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region18owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region19")
+		if (gameObject.tag == "region19")
 		{
 			if (region19owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region19owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region19owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region19owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region20")
+		if (gameObject.tag == "region20")
 		{
 			if (region20owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region20owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region20owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region20owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region21")
+		if (gameObject.tag == "region21")
 		{
 			if (region21owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region21owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region21owner == 3)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 124);
 			}
 			if (region21owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 114, 0, 0);
 			}
 		}
-		if (base.gameObject.tag == "region22")
+		if (gameObject.tag == "region22")
 		{
 			if (region22owner == 1)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(0, 216, byte.MaxValue, 124);
 			}
 			if (region22owner == 2)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(114, byte.MaxValue, 0, 124);
 			}
 			if (region22owner == 3)
 			{
 				// Region 22 uses a green channel of 126 for owners 3 and 4, where the other
 				// regions use 114.
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 126, 0, 124);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 126, 0, 124);
 			}
 			if (region22owner == 4)
 			{
-				base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 126, 0, 0);
+				gameObject.GetComponent<SpriteRenderer>().color = new Color32(byte.MaxValue, 126, 0, 0);
 			}
 		}
 		// Runs after the owner colours, so a selected player-owned region shows a lighter cyan
 		// instead of its normal owner colour. Once the selection moves elsewhere, the plain owner
 		// colour returns on the next pass.
-		if (base.gameObject.tag == "region1" && region1owner == 1 && playerregioninfo == 1)
+		if (gameObject.tag == "region1" && region1owner == 1 && playerregioninfo == 1)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region2" && region2owner == 1 && playerregioninfo == 2)
+		if (gameObject.tag == "region2" && region2owner == 1 && playerregioninfo == 2)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region3" && region3owner == 1 && playerregioninfo == 3)
+		if (gameObject.tag == "region3" && region3owner == 1 && playerregioninfo == 3)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region4" && region4owner == 1 && playerregioninfo == 4)
+		if (gameObject.tag == "region4" && region4owner == 1 && playerregioninfo == 4)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region5" && region5owner == 1 && playerregioninfo == 5)
+		if (gameObject.tag == "region5" && region5owner == 1 && playerregioninfo == 5)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region6" && region6owner == 1 && playerregioninfo == 6)
+		if (gameObject.tag == "region6" && region6owner == 1 && playerregioninfo == 6)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region7" && region7owner == 1 && playerregioninfo == 7)
+		if (gameObject.tag == "region7" && region7owner == 1 && playerregioninfo == 7)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region8" && region8owner == 1 && playerregioninfo == 8)
+		if (gameObject.tag == "region8" && region8owner == 1 && playerregioninfo == 8)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region9" && region9owner == 1 && playerregioninfo == 9)
+		if (gameObject.tag == "region9" && region9owner == 1 && playerregioninfo == 9)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region10" && region10owner == 1 && playerregioninfo == 10)
+		if (gameObject.tag == "region10" && region10owner == 1 && playerregioninfo == 10)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region11" && region11owner == 1 && playerregioninfo == 11)
+		if (gameObject.tag == "region11" && region11owner == 1 && playerregioninfo == 11)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region12" && region12owner == 1 && playerregioninfo == 12)
+		if (gameObject.tag == "region12" && region12owner == 1 && playerregioninfo == 12)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region13" && region13owner == 1 && playerregioninfo == 13)
+		if (gameObject.tag == "region13" && region13owner == 1 && playerregioninfo == 13)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region14" && region14owner == 1 && playerregioninfo == 14)
+		if (gameObject.tag == "region14" && region14owner == 1 && playerregioninfo == 14)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region15" && region15owner == 1 && playerregioninfo == 15)
+		if (gameObject.tag == "region15" && region15owner == 1 && playerregioninfo == 15)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region16" && region16owner == 1 && playerregioninfo == 16)
+		if (gameObject.tag == "region16" && region16owner == 1 && playerregioninfo == 16)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region17" && region17owner == 1 && playerregioninfo == 17)
+		if (gameObject.tag == "region17" && region17owner == 1 && playerregioninfo == 17)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region18" && region18owner == 1 && playerregioninfo == 18)
+		if (gameObject.tag == "region18" && region18owner == 1 && playerregioninfo == 18)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region19" && region19owner == 1 && playerregioninfo == 19)
+		if (gameObject.tag == "region19" && region19owner == 1 && playerregioninfo == 19)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region20" && region20owner == 1 && playerregioninfo == 20)
+		if (gameObject.tag == "region20" && region20owner == 1 && playerregioninfo == 20)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region21" && region21owner == 1 && playerregioninfo == 21)
+		if (gameObject.tag == "region21" && region21owner == 1 && playerregioninfo == 21)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
-		if (base.gameObject.tag == "region22" && region22owner == 1 && playerregioninfo == 22)
+		if (gameObject.tag == "region22" && region22owner == 1 && playerregioninfo == 22)
 		{
-			base.gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
+			gameObject.GetComponent<SpriteRenderer>().color = new Color32(81, 228, byte.MaxValue, 124);
 		}
 		// playeralive is cleared and recomputed on every pass, and only region 21 being owner 1
 		// sets it. The second check needs region 21 as well, so it adds no other way to stay
