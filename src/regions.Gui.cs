@@ -11,11 +11,10 @@ void OnGUI()
 	// 670 is drawn near x 1340.
 	float RatioX= Screen.width / originalWidth;
   	float RatioY= Screen.height / originalHeight;
-  	Vector2 ratios = new Vector2(RatioX, RatioY);
   	Matrix4x4 translationMatrix = Matrix4x4.identity;
   	// SetTRS applies scale before translation. The translation of (1,1,1) therefore shifts
   	// everything by one screen pixel rather than by one scaled unit.
-  	translationMatrix.SetTRS(new Vector3(1, 1, 1), Quaternion.identity, new Vector3(ratios.x, ratios.y, 1));
+  	translationMatrix.SetTRS(new Vector3(1, 1, 1), Quaternion.identity, new Vector3(RatioX, RatioY, 1));
   	GUI.matrix = translationMatrix;
 
 	// Font and alignment settings are written into the shared skin. Later button and box styles
