@@ -110,9 +110,8 @@ public class cinematic : MonoBehaviour
         GUI.skin.box.hover.background = justanemptybackground;  //box color when your mouse is rolling over
 		
 		
-		// Branches 0 and 1 do not reset the font size to 14. Their body text depends on the size
-		// left at the end of line 70 in this same frame, which is 14 because line 70 runs every
-		// frame.
+		// Branches 0 and 1 do not reset the font size to 14. Their body text uses the size 14 set
+		// above with the box style, which runs every frame.
 		if (storyactivity == 0)
         {
 	

@@ -17,7 +17,7 @@ public partial class regions2 : MonoBehaviour
 		// gets stretched by this matrix, so X and Y can scale differently.
 		Vector2 vector = new Vector2(Screen.width / originalWidth, Screen.height / originalHeight);
 		Matrix4x4 matrix = Matrix4x4.identity;
-		// The translation of (1,1,1) shifts all GUI content by one design unit. The scale part is
+		// The translation of (1,1,1) shifts all GUI content by one screen pixel. The scale part is
 		// what maps design coordinates to the screen.
 		matrix.SetTRS(new Vector3(1f, 1f, 1f), Quaternion.identity, new Vector3(vector.x, vector.y, 1f));
 		GUI.matrix = matrix;
